@@ -1,0 +1,54 @@
+using System;
+using ProtoBuf;
+namespace VELDERIX
+{
+    [Serializable]
+    [ProtoContract(Name = @"InstZhuanShu")]
+    public class InstZhuanShu : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        private int _id = default(int);
+        private string _pid = "";
+        private string _userId = "";
+        private string _heroId = "";
+        private string _nowLevel = "";
+        public InstZhuanShu() {
+        }
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        [ProtoMember(1, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int id {
+            get { return _id; }
+            set { _id = value; }
+        }
+
+        [global::System.ComponentModel.DefaultValue("")]
+        [ProtoMember(2, IsRequired = false, Name = @"pid", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string pid {
+            get { return _pid; }
+            set { _pid = value; }
+        }
+
+        [global::System.ComponentModel.DefaultValue("")]
+        [ProtoMember(3, IsRequired = false, Name = @"userId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string userId {
+            get { return _userId; }
+            set { _userId = value; }
+        }
+
+        [global::System.ComponentModel.DefaultValue("")]
+        [ProtoMember(4, IsRequired = false, Name = @"heroId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string heroId {
+            get { return _heroId; }
+            set { _heroId = value; }
+        }
+
+        [global::System.ComponentModel.DefaultValue("")]
+        [ProtoMember(5, IsRequired = false, Name = @"nowLevel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string nowLevel {
+            get { return _nowLevel; }
+            set { _nowLevel = value; }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
