@@ -1,5 +1,3 @@
-using System;
-using System.ComponentModel;
 using ProtoBuf;
 namespace VELDERIX
 {

@@ -3,7 +3,6 @@ namespace VELDERIX
     using ProtoBuf;
     using System;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
 
     [Serializable, ProtoContract(Name="ChatMessage")]
     public class ChatMessage : IExtensible

@@ -3,7 +3,6 @@ namespace VELDERIX
     using ProtoBuf;
     using System;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
 
     [ProtoContract(Name="InstActivity"), Serializable]
     public class InstActivity : IExtensible

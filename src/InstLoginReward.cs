@@ -3,7 +3,6 @@ namespace VELDERIX
     using ProtoBuf;
     using System;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
 
     [ProtoContract(Name="InstLoginReward"), Serializable]
     public class InstLoginReward : IExtensible

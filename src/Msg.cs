@@ -1,7 +1,3 @@
-using System;
-using System.ComponentModel;
-using ProtoBuf;
-
 #pragma warning disable CS1591
 namespace VELDERIX
 {

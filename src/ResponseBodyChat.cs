@@ -4,7 +4,6 @@ namespace VELDERIX
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Runtime.CompilerServices;
 
     [ProtoContract(Name="ResponseBodyChat"), Serializable]
     public class ResponseBodyChat : IExtensible
